@@ -1,5 +1,10 @@
 namespace Hello
 {	
+	public interface IHello
+	{
+		string sayHello(string name);
+	}
+
 	/// Hello.
 	class Hello : IHello
 	{
